@@ -1,0 +1,5 @@
+// Stand-in for the screen runtime's control type; the callouts only name it as a return type.
+namespace Ramco.VW.RT.Web.Controls {
+    public interface IControl {
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for the screen runtime's request state, handed to the asynchronous hooks.
+namespace Ramco.VW.RT.State {
+    public class VWRequestState {
+    }
+}
