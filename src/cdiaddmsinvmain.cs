@@ -1436,9 +1436,9 @@ namespace cdiaddmsinv_ {
 
         /// <summary>
         /// Adds one entry to the message list of the session manager stored under the
-        /// "SessionManager" key of the current HTTP session. Every catch block in this class calls
-        /// it before rethrowing or returning false, so it is the only place where errors from this
-        /// screen become visible to the user.
+        /// "SessionManager" key of the current HTTP session. Every catch block in this class, but
+        /// those of the constructor hooks, calls it before rethrowing or returning false, so it is
+        /// the only place where errors from this screen become visible to the user.
         /// </summary>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage) {
             // Any failure here is swallowed, so reporting an error can never replace the exception

@@ -2028,8 +2028,8 @@ namespace cdiaddmsinv_
                 // without notice.
                 ISessionManager IManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = IManager.GetMessageObject();
-                // The fourth argument is always empty and the fifth is always "5". Every hook in
-                // this class reports through here, so a change here changes every error entry.
+                // The fourth argument is always empty and the fifth is always "5". Every error
+                // entry of this class is made here, so a change here changes all of them.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }

@@ -1486,9 +1486,9 @@ namespace cdiaddmsinv_ {
 		}
 
 		/// <summary>
-		/// This is the common error sink for every hook in this class. It never throws, because any
-		/// failure inside it is swallowed, so a catch block that calls it still reaches its own
-		/// throw or return false.
+		/// This is the common error sink for the hooks in this class that report errors. It never
+		/// throws, because any failure inside it is swallowed, so a catch block that calls it still
+		/// reaches its own throw or return false.
 		/// </summary>
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage) {
 			try {
